@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class TimedObjectDestructor : MonoBehaviour
 {
+	public float timeOut;
+	public bool detachChildren;
 
 	public TimedObjectDestructor ()
 	{

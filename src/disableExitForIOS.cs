@@ -5,9 +5,13 @@ public class disableExitForIOS : MonoBehaviour
 {
 
     /// <summary>
-    /// This is left empty; Unity calls it once before the first frame update.
+    /// Unity calls it once before the first frame update.
     /// </summary>
     public void Start()
     {
+        if (Application.platform == RuntimePlatform.IPhonePlayer)
+        {
+            gameObject.SetActive(false);
+        }
     }
 }
